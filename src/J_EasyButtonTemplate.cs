@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class J_EasyButtonTemplate : MonoBehaviour {
+
+	public void Main () {
+	
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class J_EasyJoystickTemplate : MonoBehaviour {
+
+	public void Main () {
+	
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class J_EasyTouchTemplate : MonoBehaviour {
+
+	public void Main () {
+	
+	}
+}
