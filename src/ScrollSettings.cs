@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ScrollSettings : MonoBehaviour {
+
+	public float speed = 1;
+}
