@@ -32,7 +32,7 @@ public class Menu : MonoBehaviour {
 		yield return new WaitForSeconds (3);
 				
 				ready = true;
-				StartCoroutine("promoicoce");
+				StartCoroutine("promopic");
 				
 
 	}
@@ -40,7 +40,7 @@ public class Menu : MonoBehaviour {
 	// Update is called once per frame
 	public void Update () {
 	}
-	 public IEnumerator promoicoce() {
+	 public IEnumerator promopic() {
 
 		
 		yield return new WaitForSeconds (3);
