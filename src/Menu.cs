@@ -49,7 +49,7 @@ public class Menu : MonoBehaviour {
 		
 		
 		if (GameManager.hasNetwork == true) {
-			promo.renderer.sharedMaterial.mainTexture = (GameManager.loadedtexture.texture as Texture);
+			promo.renderer.sharedMaterial.mainTexture = GameManager.loadedtexture.texture;
 				Debug.Log ("Network Loading External promo pic");
 			}
 			else {
